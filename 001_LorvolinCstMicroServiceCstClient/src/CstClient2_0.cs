@@ -1004,7 +1004,13 @@ namespace Lorvolin.Cst.MicroService.CstClient
                 var value = enables.Contains(feature);
                 // Every feature is written on each call, true or false, regardless of its previous
                 // value.
-                await _link.SetOption(feature, FeatureProperty.OnlyOnExternalMonitor, value);
+                // Written under the property that GetEnableWithExtMonitorAsync reads back.
+                await _link.SetOption(feature, feature switch
+                                               {
+                                                   FeatureType.eLock => FeatureProperty.EnableLockWithExternalMonitor,
+                                                   FeatureType.eWakeOnApproach => FeatureProperty.EnableWakeWithExternalMonitor,
+                                                   _ => FeatureProperty.EnableOnlookerDetectionWithExternalMonitor
+                                               }, value);
             }
 
             return _returnOK;

@@ -237,8 +237,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                     // User scope rather than System, GetSet access and both rights flags false.
                     // This is the first writable entry in the switch that needs neither vendor nor
                     // administrator rights.
-                    return CreateSucceededFunctionInfo(Resource.BatteryLowNotifyEnable_Description,
-                                                        Resource.BatteryLowNotifyEnable_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.BatteryLowNotifyEnable_DisplayName,
+                                                        Resource.BatteryLowNotifyEnable_Description,
                                                         SettingLevel.User,
                                                         AccessorType.GetSet,
                                                         false,
@@ -247,8 +247,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "BatteryLowNotify.Threshold":
                     // Paired with BatteryLowNotify.Enable, with the same non-text values: User
                     // scope, GetSet, and no administrator or vendor requirement.
-                    return CreateSucceededFunctionInfo(Resource.BatteryLowNotifyThreshold_Description,
-                                                        Resource.BatteryLowNotifyThreshold_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.BatteryLowNotifyThreshold_DisplayName,
+                                                        Resource.BatteryLowNotifyThreshold_Description,
                                                         SettingLevel.User,
                                                         AccessorType.GetSet,
                                                         false,
@@ -268,8 +268,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "BatterySave.LaunchBatterySaverSettingsWindow":
                     // A Launch entry outside the Applications group with the same launcher values:
                     // SettingLevel.None, AccessorType.Launch and both rights flags false.
-                    return CreateSucceededFunctionInfo(Resource.BatterySaveLaunchBatterySaverSettingsWindow_Description,
-                                                        Resource.BatterySaveLaunchBatterySaverSettingsWindow_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.BatterySaveLaunchBatterySaverSettingsWindow_DisplayName,
+                                                        Resource.BatterySaveLaunchBatterySaverSettingsWindow_Description,
                                                         SettingLevel.None,
                                                         AccessorType.Launch,
                                                         false,
@@ -278,8 +278,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "BatterySave.PowerSettings":
                     // System scope with GetSet access but both rights flags false, so unlike the
                     // two battery charge entries above it is writable without vendor rights.
-                    return CreateSucceededFunctionInfo(Resource.BatterySavePowerSettings_Description,
-                                                        Resource.BatterySavePowerSettings_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.BatterySavePowerSettings_DisplayName,
+                                                        Resource.BatterySavePowerSettings_Description,
                                                         SettingLevel.System,
                                                         AccessorType.GetSet,
                                                         false,
@@ -290,8 +290,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                     // The first GetOnly entry. Its System scope shows that a read-only item can
                     // still carry a setting scope; several later GetOnly entries use
                     // SettingLevel.None instead.
-                    return CreateSucceededFunctionInfo(Resource.CameraFrameRateFrameRateValue_Description,
-                                                        Resource.CameraFrameRateFrameRateValue_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.CameraFrameRateFrameRateValue_DisplayName,
+                                                        Resource.CameraFrameRateFrameRateValue_Description,
                                                         SettingLevel.System,
                                                         AccessorType.GetOnly,
                                                         false,
@@ -300,8 +300,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "CameraFrameRate.Low":
                     // The writable per-user entry next to the read-only FrameRateValue one: User
                     // scope, GetSet access, and no administrator or vendor rights.
-                    return CreateSucceededFunctionInfo(Resource.CameraFrameRateLow_Description,
-                                                        Resource.CameraFrameRateLow_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.CameraFrameRateLow_DisplayName,
+                                                        Resource.CameraFrameRateLow_Description,
                                                         SettingLevel.User,
                                                         AccessorType.GetSet,
                                                         false,
@@ -311,8 +311,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "DCDarkBrightness.BrightnessSetting":
                     // System scope and GetSet access with both rights flags false. The three
                     // DCDarkBrightness entries share these flags but not their access kinds.
-                    return CreateSucceededFunctionInfo(Resource.DCDarkBrightnessBrightnessSetting_Description,
-                                                        Resource.DCDarkBrightnessBrightnessSetting_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.DCDarkBrightnessBrightnessSetting_DisplayName,
+                                                        Resource.DCDarkBrightnessBrightnessSetting_Description,
                                                         SettingLevel.System,
                                                         AccessorType.GetSet,
                                                         false,
@@ -321,8 +321,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "DCDarkBrightness.Enable":
                     // Same values as DCDarkBrightness.BrightnessSetting: System scope, GetSet,
                     // administrator false, vendor false.
-                    return CreateSucceededFunctionInfo(Resource.DCDarkBrightnessEnable_Description,
-                                                        Resource.DCDarkBrightnessEnable_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.DCDarkBrightnessEnable_DisplayName,
+                                                        Resource.DCDarkBrightnessEnable_Description,
                                                         SettingLevel.System,
                                                         AccessorType.GetSet,
                                                         false,
@@ -331,8 +331,8 @@ namespace EvvaZa.SDK.Interfaces.Factories
                 case "DCDarkBrightness.SettingsDB":
                     // The read-only member of the DCDarkBrightness group: GetOnly access, but
                     // still System scope, and no rights needed.
-                    return CreateSucceededFunctionInfo(Resource.DCDarkBrightnessSettingsDB_Description,
-                                                        Resource.DCDarkBrightnessSettingsDB_DisplayName,
+                    return CreateSucceededFunctionInfo(Resource.DCDarkBrightnessSettingsDB_DisplayName,
+                                                        Resource.DCDarkBrightnessSettingsDB_Description,
                                                         SettingLevel.System,
                                                         AccessorType.GetOnly,
                                                         false,

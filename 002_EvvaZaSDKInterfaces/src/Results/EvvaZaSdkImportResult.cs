@@ -11,9 +11,9 @@ namespace EvvaZa.SDK.Interfaces.Results
         public IReadOnlyDictionary<string, IPPcHubSdkImportResultInfo> FunctionResults { get; }
 
         /// <summary>
-        /// True for any overall result other than Successful.
+        /// True for any overall result other than Succeeded.
         /// </summary>
-        public bool HasError() => OverallResult != ImportOverallResult.Successful;
+        public bool HasError() => OverallResult != ImportOverallResult.Succeeded;
 
         public EvvaZaSdkImportResult(ImportOverallResult overallResult, IReadOnlyDictionary<string, IPPcHubSdkImportResultInfo> functionResults = null)
         {
