@@ -39,6 +39,8 @@ namespace EvvaZa.Hub.StandIn
             public string DefaultValue = VendorDefaultValue;
             public bool Availability = true;
             public bool DefaultAvailability = true;
+
+            public bool Initialized => Value == DefaultValue;
         }
 
         public static string GatewayPipeName
@@ -52,9 +54,10 @@ namespace EvvaZa.Hub.StandIn
 
         public async Task RunAsync(CancellationToken cancel)
         {
+            var pipeName = GatewayPipeName;
             while (!cancel.IsCancellationRequested)
             {
-                using var pipe = new NamedPipeServerStream(GatewayPipeName, PipeDirection.InOut,
+                using var pipe = new NamedPipeServerStream(pipeName, PipeDirection.InOut,
                     NamedPipeServerStream.MaxAllowedServerInstances, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
                 await pipe.WaitForConnectionAsync(cancel);
                 using var reader = new StreamReader(pipe, leaveOpen: true);
@@ -89,7 +92,7 @@ namespace EvvaZa.Hub.StandIn
             {
                 "GetAvailability" => (true, state.Availability.ToString()),
                 "GetSupported" => (true, bool.TrueString),
-                "GetInitialized" => (true, (state.Value == state.DefaultValue).ToString()),
+                "GetInitialized" => (true, state.Initialized.ToString()),
                 "GetDefaultValue" => (true, state.DefaultValue),
                 "GetValue" or "GetCurrentFunctionInfo" => (true, state.Value),
                 "SetDefaultAvailabilityForAdmin" => (bool.TryParse(value, out state.DefaultAvailability), value),
@@ -109,9 +112,9 @@ namespace EvvaZa.Hub.StandIn
             };
             return new CommandResult
             {
-                ResultCode = (uint)(done ? Code(command, ResultCode.GeneralSucceeded) : Code(command, ResultCode.GeneralFailed)),
+                ResultCode = (uint)Code(command, done ? ResultCode.GeneralSucceeded : ResultCode.GeneralFailed),
                 Value = answer,
-                FunctionInfo = new() { Supported = state is not null, Availability = state?.Availability ?? false, Initialized = state is not null && state.Value == state.DefaultValue },
+                FunctionInfo = new() { Supported = state is not null, Availability = state?.Availability ?? false, Initialized = state?.Initialized ?? false },
                 IsValidValue = done,
                 IsActionSupported = state is not null
             };
