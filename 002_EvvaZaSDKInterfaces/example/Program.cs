@@ -45,6 +45,7 @@ Print("Launch", sdk.Launch("Applications.AssetTagEntry"));
 Print("Launch(parameter)", sdk.Launch("Applications.AssetTagEntry", "-quiet"));
 Print("TakeAction", sdk.TakeAction("TroubleShooting.FanReset", "now"));
 Print("Import", sdk.Import("{\"BatteryLowNotify.Threshold\":\"5\"}", new ImportCommandAdditional(true)).OverallResult);
+Print("Import(...bad json...)", sdk.Import("{\"BatteryLowNotify.Threshold\":", new ImportCommandAdditional(true)).OverallResult);
 Print("SetValueForUserAsync", await sdk.SetValueForUserAsync(ids.ToDictionary(id => id, _ => "9")));
 Print("GetValueAsync", await sdk.GetValueAsync(ids.ToDictionary(id => id, _ => Enumerable.Empty<string>())));
 Print("InitializeAsync", await sdk.InitializeAsync(ids));

@@ -1,5 +1,6 @@
 /*
- * Stand-in for the EvvaZa hub gateway, which cannot be had here. It serves the gateway pipe
+ * Stand-in for the EvvaZa hub gateway and process manager, which cannot be had here; it runs
+ * under the process manager's name, so EvvaZaSdk.Import finds it. It serves the gateway pipe
  * EvvaZa.ConnectGateway.<session id> with the framing GatewayService uses: one JSON Request and a
  * line break in, one JSON Acknowledge back, then the connection closes. It keeps each function's
  * value, default value and availability, and answers every command the SDK sends from that state.
