@@ -3,6 +3,7 @@ using EvvaZa.Hub.StandIn;
 using EvvaZa.SDK.Interfaces;
 using EvvaZa.SDK.Interfaces.Models;
 using EvvaZa.SDK.Interfaces.Models.Import;
+using EvvaZa.SDK.Interfaces.Models.SupportFileCopy;
 using Xunit;
 
 namespace Tests;
@@ -129,6 +130,16 @@ public class EvvaZaSdkTests : IClassFixture<HubFixture>
         Assert.Equal(ImportOverallResult.Succeeded, _sdk.CreateImportOverallResult(unsupported, false));
         Assert.Equal(ImportOverallResult.ImportFailed, _sdk.CreateImportOverallResult(unsupported, true));
         Assert.Equal(ImportOverallResult.ImportFailed, _sdk.CreateImportOverallResult(new Dictionary<string, CommandResult> { { "a", ok }, { "b", Failed(true) } }, false));
+        var bare = new CommandResult { ResultCode = (uint)ResultCode.ImportFailed, FunctionInfo = null! };
+        Assert.Equal(ImportOverallResult.Succeeded, _sdk.CreateImportOverallResult(new Dictionary<string, CommandResult> { { "a", ok }, { "b", null! }, { "c", bare } }, false));
+    }
+
+    [Fact]
+    public void CopyFilesJsonKeepsSharePaths()
+    {
+        Assert.Equal(@"\\srv\Logs", CopyFiles.Parse(new CopyFiles { Path = @"\\srv\Logs" }.ToJsonString())!.Path);
+        Assert.Equal(@"C:\Logs", CopyFiles.Parse(@"{""UseSavedTarget"":true,""Path"":""C:\\Logs""}")!.Path);
+        Assert.Equal(@"\\srv\Out", CopyFilesResult.Parse(new CopyFilesResult { OutputPath = @"\\srv\Out" }.ToJsonString())!.OutputPath);
     }
 
     [Fact]
@@ -144,6 +155,14 @@ public class EvvaZaSdkTests : IClassFixture<HubFixture>
         Assert.True(events.UnregisterEvent("GPS.Connection", registration.EventId).Result);
         Assert.Equal(ResultCode.TriggerEventFailed, events.TriggerEvent("GPS.Connection", registration.EventId, "again").ResultCode);
         Assert.Equal(ResultCode.UnregisterEventFailed, events.UnregisterEvent("GPS.Connection", registration.EventId).ResultCode);
+
+        var first = new TaskCompletionSource();
+        var next = new TaskCompletionSource<string>();
+        var failing = events.RegisterEvent("GPS.Connection", a => { if (first.TrySetResult()) throw new InvalidOperationException(a); next.TrySetResult(a); });
+        events.TriggerEvent("GPS.Connection", failing.EventId, "one", TimeSpan.FromSeconds(5));
+        await first.Task.WaitAsync(TimeSpan.FromSeconds(5));
+        events.TriggerEvent("GPS.Connection", failing.EventId, "two", TimeSpan.FromSeconds(5));
+        Assert.Equal("two", await next.Task.WaitAsync(TimeSpan.FromSeconds(8)));
     }
 
     [Fact]

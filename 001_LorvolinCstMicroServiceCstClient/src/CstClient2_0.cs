@@ -690,7 +690,8 @@ namespace Lorvolin.Cst.MicroService.CstClient
                     // The reconnect happens whether or not the command was sent. This reconnect
                     // does not rerun InitializeAsync.
                     await CancellableDelay(60 * 1000, katsuCancel);
-                    ConnectToCstService();
+                    // A command run during the wait may already have connected again.
+                    ConnectIfDisconnected();
                     await CancellableDelay(100, katsuCancel);
 
                     // Logged on every failed pass; whether recovery happened is checked only by

@@ -1135,13 +1135,14 @@ namespace EvvaZa.SDK.Interfaces
 
                 // Only entries whose code is not succeeded are examined. A succeeded entry never
                 // changes the outcome.
-                if (!result.ResultCode.IsSucceeded())
+                if (result == null || !result.ResultCode.IsSucceeded())
                 {
                     // This reduces to: the function is unsupported, the action is unsupported, or
                     // the value is invalid. Such rejections fail the import only in strict mode
                     // and are skipped otherwise. Example: with isStrict false, one entry rejected
-                    // for an invalid value and the rest succeeded give Succeeded.
-                    if (!result.FunctionInfo.Supported || !result.IsActionSupported || (result.FunctionInfo.Supported && result.IsActionSupported && !result.IsValidValue))
+                    // for an invalid value and the rest succeeded give Succeeded. As in
+                    // ConvertToImportResultInfo, a null entry or FunctionInfo reads as unsupported.
+                    if (!(result?.FunctionInfo?.Supported ?? false) || !result.IsActionSupported || (result.FunctionInfo.Supported && result.IsActionSupported && !result.IsValidValue))
                     {
                         if (isStrict)
                         {

@@ -31,6 +31,8 @@ namespace EvvaZa.SDK.Interfaces
             // sessions are skipped.
             return Process.GetProcessesByName(GatewayName).FirstOrDefault(process =>
             {
+                // Each examined process releases its handle when this check returns.
+                using var examined = process;
                 // SessionId が異なる場合は別扱いにする
                 if (process.SessionId != sessionId) { return false; }
 

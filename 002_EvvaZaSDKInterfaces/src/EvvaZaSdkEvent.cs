@@ -44,6 +44,7 @@ namespace EvvaZa.SDK.Interfaces
             // .Result because the lambda catches them.
             return Task.Run<IPPcHubSdkRegisterEventResult>(async () =>
             {
+                EventListenerService eventListenerService = null;
                 try
                 {
                     using var cancel = new CancellationTokenSource();
@@ -53,7 +54,7 @@ namespace EvvaZa.SDK.Interfaces
                     // A fresh id is made per call, so registering the same function twice gives
                     // two listeners and two dictionary entries.
                     var eventId = Guid.NewGuid();
-                    var eventListenerService = new EventListenerService();
+                    eventListenerService = new EventListenerService();
                     // The listener starts before the request so that it is already trying to
                     // connect to the pipe named from this session id and event id when the hub
                     // handles the registration.
@@ -81,6 +82,8 @@ namespace EvvaZa.SDK.Interfaces
                 }
                 catch
                 {
+                    // A listener already started is stopped here too, as for a refused registration.
+                    eventListenerService?.Dispose();
                     return new EvvaZaSdkRegisterEventResult(ResultCode.RegisterEventFailed, Guid.Empty);
                 }
             }).Result;

@@ -1,6 +1,6 @@
 /*
  * Listens on a background task for event messages on a named pipe specific to one registration,
- * and passes each message's full text to a handler until it is cancelled or an error occurs.
+ * and passes each message's full text to a handler until it is cancelled.
  */
 using System;
 using System.IO.Pipes;
@@ -34,8 +34,8 @@ namespace EvvaZa.SDK.Interfaces.Services
                          // takes no token, so cancellation interrupts a pending connect but not a
                          // read in progress.
                          var eventName = await sr.ReadToEndAsync();
-                         // The handler runs on the listening task. If it throws, the general catch
-                         // ends the loop and no further events arrive.
+                         // The handler runs on the listening task. If it throws, or the pipe breaks,
+                         // the general catch goes on to the next connection.
                          eventHandler(eventName);
                      }
                      catch (OperationCanceledException)
@@ -44,7 +44,7 @@ namespace EvvaZa.SDK.Interfaces.Services
                      }
                      catch
                      {
-                         break;
+                         continue;
                      }
                  }
              });

@@ -10,6 +10,7 @@ using System;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
+using System.Text.RegularExpressions;
 using System.Text.Unicode;
 
 namespace EvvaZa.SDK.Interfaces.Models.SupportFileCopy
@@ -23,6 +24,11 @@ namespace EvvaZa.SDK.Interfaces.Models.SupportFileCopy
         {
             Encoder = JavaScriptEncoder.Create(UnicodeRanges.All),
         };
+
+        /// <summary>
+        /// Finds a backslash run of odd length, which ToJsonString text holds and escaped JSON does not.
+        /// </summary>
+        internal static readonly Regex LoneBackslash = new(@"(?<!\\)(\\\\)*\\(?!\\|u[0-9A-Fa-f]{4})");
 
         /// <summary>
         /// Backing value for EventViewerSpan; it stays 0 until a value from 0 to 500 is assigned.
@@ -197,10 +203,11 @@ namespace EvvaZa.SDK.Interfaces.Models.SupportFileCopy
         public static CopyFiles? Parse(string jsonString)
         {
             var concatedString = jsonString;
-            // Doubling happens only when the input holds no backslash pair at all. Text from
-            // ToJsonString such as "C:\Logs" becomes "C:\\Logs" and deserializes to C:\Logs. Text
-            // that already contains any pair is passed through unchanged as a whole.
-            if (!jsonString.Contains(@"\\"))
+            // Doubling happens when the input holds a lone backslash, one outside a pair and not
+            // opening a \uXXXX escape. Text from ToJsonString such as "C:\Logs" or "\\srv\Logs"
+            // becomes "C:\\Logs" or "\\\\srv\\Logs" and deserializes to the path. Text whose
+            // backslashes all stand in pairs is passed through unchanged as a whole.
+            if (LoneBackslash.IsMatch(jsonString))
             {
                 concatedString = jsonString.Replace(@"\", @"\\");
             }

@@ -1,8 +1,8 @@
 /*
  * Carries the outcome of a copy (a success flag, a numeric code and the folder where the files
  * were saved) with the same JSON conversion pair as the request model. Serialization collapses
- * escaped backslashes, and Parse doubles them back only if the text contains no backslash pair, so
- * a path written by ToJsonString reads back intact.
+ * escaped backslashes, and Parse doubles them back only if the text holds a lone backslash, as
+ * CopyFiles.Parse does, so a path written by ToJsonString reads back intact.
  */
 using System.Text.Encodings.Web;
 using System.Text.Json;
@@ -55,7 +55,7 @@ namespace EvvaZa.SDK.Interfaces.Models.SupportFileCopy
             var concatedString = jsonString;
             // No property here is required, so fields missing from the JSON keep their defaults:
             // false, 0, and a null OutputPath.
-            if (!jsonString.Contains(@"\\"))
+            if (CopyFiles.LoneBackslash.IsMatch(jsonString))
             {
                 concatedString = jsonString.Replace(@"\", @"\\");
             }
