@@ -104,7 +104,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
                            }.ToDictionary(p => p.Key, p => p.Value));
 
         // HumanPresenceの変換用リスト、個々のEnumの定義が変更にならない限り今後も使えるはず
-        private readonly ReadOnlyDictionary<HumanPresenceStatus, CstClientHumanPresenceStatus> _hpsCovert =
+        private readonly ReadOnlyDictionary<HumanPresenceStatus, CstClientHumanPresenceStatus> _hpsConvert =
             new(new Dictionary<HumanPresenceStatus, CstClientHumanPresenceStatus>
                     {
                         // CstのHumanPresenceStatus , CPECのHumanPresenceStatus
@@ -251,13 +251,13 @@ namespace Lorvolin.Cst.MicroService.CstClient
                                Commands.CMD_RequestCallback => await RequestCallback(), // =6,
                                Commands.CMD_GetFuncAvailability => GetFuncAvailability(parameter), // =7,
                                Commands.CMD_GetWalkAwayLock => await GetWalkAwayLockAsync(), //=8,
-                               Commands.CMD_SetWalkAwayLock => SetWalkAwayLockAsync(parameter), //=9,
+                               Commands.CMD_SetWalkAwayLock => SetWalkAwayLock(parameter), //=9,
                                Commands.CMD_GetWalkAwayLockIntervalForLock
                                    => await GetWalkAwayLockIntervalForLockAsync(), // =10,
                                Commands.CMD_SetWalkAwayLockIntervalForLock
                                    => await SetWalkAwayLockIntervalForLockAsync(parameter), // =11,
                                Commands.CMD_GetWakeOnApproach => await GetWakeOnApproachAsync(), // =12,
-                               Commands.CMD_SetWakeOnApproach => SetWakeOnApproachAsync(parameter), // =13,
+                               Commands.CMD_SetWakeOnApproach => SetWakeOnApproach(parameter), // =13,
                                Commands.CMD_GetEnableWithExtMonitor
                                    =>
                                    await
@@ -573,7 +573,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
 
         #endregion
 
-        #region Register/Unregiste
+        #region Register/Unregister
 
         private string RegisterCallback(string function)
         {
@@ -613,7 +613,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
             // Queries the current status directly instead of waiting for an event.
             var status = await _link.GetHumanPresenceStatus(HumanPresenceStatusType.eNow);
             // The lookup throws for a status outside the five mapped values.
-            OnRequestCallbackRequested?.Invoke(_hpsCovert[status]);
+            OnRequestCallbackRequested?.Invoke(_hpsConvert[status]);
             return _returnOK;
         }
 
@@ -857,7 +857,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
         /// Options other than "1" and "0" change nothing but still return "0". Without a link the
         /// flag still changes, and it later drives privacy and event choices.
         /// </summary>
-        private string SetWalkAwayLockAsync(string option)
+        private string SetWalkAwayLock(string option)
         {
             switch (option)
             {
@@ -933,7 +933,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
             return ret;
         }
 
-        private string SetWakeOnApproachAsync(string option)
+        private string SetWakeOnApproach(string option)
         {
             switch (option)
             {
@@ -1040,12 +1040,12 @@ namespace Lorvolin.Cst.MicroService.CstClient
                 return _returnDisabled;
             }
 
-            var featureType = await _link.GetOptions(FeatureType.eOnlookerDetection) as OnlookerDetectionFeatures;
+            var detectionFeatures = await _link.GetOptions(FeatureType.eOnlookerDetection) as OnlookerDetectionFeatures;
             string ret;
 
-            if (featureType?.OnlookerDetectionEnabled != null)
+            if (detectionFeatures?.OnlookerDetectionEnabled != null)
             {
-                if ((bool)featureType?.OnlookerDetectionEnabled)
+                if ((bool)detectionFeatures?.OnlookerDetectionEnabled)
                 {
                     ret = _returnEnabled;
                 }
@@ -1098,7 +1098,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
                 case EventType.eHumanPresenceStatus:
                     // A payload of another type throws InvalidCastException here.
                     HumanPresenceStatusPacket hps = (HumanPresenceStatusPacket)eventPayload;
-                    OnHumanPresenceStatusChanged?.Invoke(_hpsCovert[hps.PlatformStatus]);
+                    OnHumanPresenceStatusChanged?.Invoke(_hpsConvert[hps.PlatformStatus]);
                     break;
 
                 case EventType.eOnlookerDetection:
