@@ -101,7 +101,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
                                {FeatureType.eLock, 1},
                                {FeatureType.eWakeOnApproach, 2},
                                {FeatureType.eOnlookerDetection, 4}
-                           }.ToDictionary(p => p.Key, p => p.Value));
+                           });
 
         // HumanPresenceの変換用リスト、個々のEnumの定義が変更にならない限り今後も使えるはず
         private readonly ReadOnlyDictionary<HumanPresenceStatus, CstClientHumanPresenceStatus> _hpsConvert =
@@ -112,12 +112,8 @@ namespace Lorvolin.Cst.MicroService.CstClient
                         {HumanPresenceStatus.PRESENT, CstClientHumanPresenceStatus.PRESENT},
                         {HumanPresenceStatus.NOT_PRESENT, CstClientHumanPresenceStatus.NOT_PRESENT},
                         {HumanPresenceStatus.MOVING_TOWARD, CstClientHumanPresenceStatus.MOVING_TOWARD},
-                        {
-                            HumanPresenceStatus
-                               .MOVING_AWAY,
-                            CstClientHumanPresenceStatus.MOVING_AWAY
-                        }
-                    }.ToDictionary(p => p.Key, p => p.Value));
+                        {HumanPresenceStatus.MOVING_AWAY, CstClientHumanPresenceStatus.MOVING_AWAY}
+                    });
 
 
         private object lockobj = new();
@@ -202,9 +198,8 @@ namespace Lorvolin.Cst.MicroService.CstClient
         /// </summary>
         protected void DisconnectToCstService()
         {
-            var _ = _link; // ローカル変数にコピー
             _link?.Dispose();
-            _link = null; // 非同期処理などを_lockで囲えないのでローカル変数にコピーしてからフィールドをnullにする
+            _link = null;
         }
 
         [MemberNotNull(nameof(_link))]
@@ -258,10 +253,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
                                    => await SetWalkAwayLockIntervalForLockAsync(parameter), // =11,
                                Commands.CMD_GetWakeOnApproach => await GetWakeOnApproachAsync(), // =12,
                                Commands.CMD_SetWakeOnApproach => SetWakeOnApproach(parameter), // =13,
-                               Commands.CMD_GetEnableWithExtMonitor
-                                   =>
-                                   await
-                                       GetEnableWithExtMonitorAsync(), // =14,
+                               Commands.CMD_GetEnableWithExtMonitor => await GetEnableWithExtMonitorAsync(), // =14,
                                Commands.CMD_SetEnableWithExtMonitor => await SetEnableWithExtMonitorAsync(parameter),
                                Commands.CMD_GetOnlookerDetection => await GetOnlookerDetection(),
                                Commands.CMD_SetOnlookerDetection => SetOnlookerDetection(parameter), // =17
@@ -747,10 +739,7 @@ namespace Lorvolin.Cst.MicroService.CstClient
         private bool NeedToRaiseZombie()
         {
             // Reading the Lazy value reads the registry on first access.
-            var localKatsu = _needRaiseIpfDevice.Value;
-
-
-            if (localKatsu <= 0)
+            if (_needRaiseIpfDevice.Value <= 0)
             {
                 _logger?.Info($"No Need to Katsu(Registry off)...");
 
@@ -964,12 +953,9 @@ namespace Lorvolin.Cst.MicroService.CstClient
             // Iterates over a copy of the keys because the dictionary is written inside the loop.
             foreach (var feature in status.Keys.ToArray())
             {
-                var dic = status;
-                var key = feature;
-
                 // The match is on the runtime type returned. An unmatched type counts as false, so
                 // null remains only when the matched property itself is null.
-                dic[key] = await _link.GetOptions(feature) switch
+                status[feature] = await _link.GetOptions(feature) switch
                            {
                                LockFeatures x => x.EnableLockWithExternalMonitor,
                                WakeFeatures x => x.EnableWakeWithExternalMonitor,
@@ -988,8 +974,8 @@ namespace Lorvolin.Cst.MicroService.CstClient
 
             // 有効な値と該当するビット演算を合計して文字列に
             return status
-                  .Where(dic => (bool?)true == dic.Value)
-                  .Select(dic =>  _dicFeatureType.TryGetValue(dic.Key, out var value) ? value : 0) // 個々のビット演算値を取得
+                  .Where(pair => true == pair.Value)
+                  .Select(pair =>  _dicFeatureType.TryGetValue(pair.Key, out var value) ? value : 0) // 個々のビット演算値を取得
                   .Sum() // 合計
                   .ToString(); // 文字列
         }
