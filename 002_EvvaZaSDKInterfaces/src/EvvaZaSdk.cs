@@ -412,7 +412,7 @@ namespace EvvaZa.SDK.Interfaces
                 {
                     // A one-entry map from the ID to its parameter list, the shape that
                     // GetValueRawAsync sends as KeyMultiValueParameter.
-                    var d = new Dictionary<string, IEnumerable<string>>()
+                    var functions = new Dictionary<string, IEnumerable<string>>()
                     {
                         { functionId, parameter }
                     };
@@ -420,7 +420,7 @@ namespace EvvaZa.SDK.Interfaces
                     // Awaits the raw helper directly rather than the batch overload, so an
                     // exception surfaces here and becomes one GetFailed result instead of a
                     // dictionary.
-                    var result = await this.GetValueRawAsync(d);
+                    var result = await this.GetValueRawAsync(functions);
 
                     // An answer without this ID gives the same GetFailed result with an empty
                     // value as a thrown request does.
@@ -474,14 +474,14 @@ namespace EvvaZa.SDK.Interfaces
             {
                 try
                 {
-                    var d = new Dictionary<string, string>()
+                    var functions = new Dictionary<string, string>()
                     {
                         { functionId, value }
                     };
 
                     // As with the single GetValue, the raw helper is awaited directly. A missing
                     // entry and an exception both end as SetFailed.
-                    var result = await this.SetValueForUserRawAsync(d);
+                    var result = await this.SetValueForUserRawAsync(functions);
 
                     if (!result.TryGetValue(functionId, out var itemResult))
                     {
@@ -927,13 +927,13 @@ namespace EvvaZa.SDK.Interfaces
             {
                 try
                 {
-                    var d = new[] { functionId };
+                    var functionIds = new[] { functionId };
 
                     // GetCurrentFunctionInfoRawAsync sends the hub request and also makes a local
                     // GetInformation lookup for each ID.
-                    var dic = await this.GetCurrentFunctionInfoRawAsync(d, cultureInfo);
+                    var results = await this.GetCurrentFunctionInfoRawAsync(functionIds, cultureInfo);
 
-                    if (!dic.TryGetValue(functionId, out var value))
+                    if (!results.TryGetValue(functionId, out var value))
                     {
                         // Used when this ID is absent: GetFailed, with supported, available and
                         // initialized all false, and a GetFailed FunctionInfo.
@@ -1365,18 +1365,18 @@ namespace EvvaZa.SDK.Interfaces
             {
                 // The local lookup runs for every ID, even one the hub did not answer, because it
                 // comes before the combined check below.
-                var functinoInfo = this.GetInformation(functionId, cultureInfo);
+                var functionInfo = this.GetInformation(functionId, cultureInfo);
 
                 // A missing answer or a local description whose Result is false gives the full
                 // GetFailed placeholder, discarding any hub data for that ID.
-                if (!commandResults.TryGetValue(functionId, out var commandResult) || !functinoInfo.Result)
+                if (!commandResults.TryGetValue(functionId, out var commandResult) || !functionInfo.Result)
                 {
                     return new KeyValuePair<string, ICurrentFunctionInfo>(functionId, new CurrentFunctionInfo(ResultCode.GetFailed, false, false, false, new FunctionInfo(ResultCode.GetFailed, string.Empty, string.Empty, SettingLevel.None, AccessorType.GetOnly, false, false)));
                 }
 
                 // The code comes from the hub, the three flags from the hub answer's FunctionInfo,
                 // and the description from the local lookup.
-                var res = new CurrentFunctionInfo((ResultCode)commandResult.ResultCode, commandResult.FunctionInfo.Supported, commandResult.FunctionInfo.Availability, commandResult.FunctionInfo.Initialized, functinoInfo);
+                var res = new CurrentFunctionInfo((ResultCode)commandResult.ResultCode, commandResult.FunctionInfo.Supported, commandResult.FunctionInfo.Availability, commandResult.FunctionInfo.Initialized, functionInfo);
                 return new KeyValuePair<string, ICurrentFunctionInfo>(functionId, res);
             });
         }

@@ -202,19 +202,19 @@ namespace EvvaZa.SDK.Interfaces.Models.SupportFileCopy
         /// <returns>An instance of CopyFiles parsed from the JSON string.</returns>
         public static CopyFiles? Parse(string jsonString)
         {
-            var concatedString = jsonString;
+            var escapedJsonString = jsonString;
             // Doubling happens when the input holds a lone backslash, one outside a pair and not
             // opening a \uXXXX escape. Text from ToJsonString such as "C:\Logs" or "\\srv\Logs"
             // becomes "C:\\Logs" or "\\\\srv\\Logs" and deserializes to the path. Text whose
             // backslashes all stand in pairs is passed through unchanged as a whole.
             if (LoneBackslash.IsMatch(jsonString))
             {
-                concatedString = jsonString.Replace(@"\", @"\\");
+                escapedJsonString = jsonString.Replace(@"\", @"\\");
             }
 
             // Returns null when the text is the JSON literal null. Text without UseSavedTarget
             // fails, because that property is marked required.
-            return JsonSerializer.Deserialize<CopyFiles>(concatedString, Options);
+            return JsonSerializer.Deserialize<CopyFiles>(escapedJsonString, Options);
         }
     }
 }

@@ -52,15 +52,15 @@ namespace EvvaZa.SDK.Interfaces.Models.SupportFileCopy
         /// <returns>An instance of CopyFilesResult parsed from the JSON string.</returns>
         public static CopyFilesResult? Parse(string jsonString)
         {
-            var concatedString = jsonString;
+            var escapedJsonString = jsonString;
             // No property here is required, so fields missing from the JSON keep their defaults:
             // false, 0, and a null OutputPath.
             if (CopyFiles.LoneBackslash.IsMatch(jsonString))
             {
-                concatedString = jsonString.Replace(@"\", @"\\");
+                escapedJsonString = jsonString.Replace(@"\", @"\\");
             }
 
-            return JsonSerializer.Deserialize<CopyFilesResult>(concatedString, Options);
+            return JsonSerializer.Deserialize<CopyFilesResult>(escapedJsonString, Options);
         }
     }
 }
