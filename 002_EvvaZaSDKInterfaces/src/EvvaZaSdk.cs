@@ -560,8 +560,7 @@ namespace EvvaZa.SDK.Interfaces
                         // Each answered ID keeps the hub's code, cast to ResultCode, and its value
                         // unchanged, so a failed entry may still carry whatever value text the hub
                         // sent. Unanswered IDs get GetFailed and an empty string.
-                        var results = ConvertToGetValueResult(functionIds, acknowledge.CommandResult).ToDictionary(x => x.Key, x => x.Value);
-                        return results;
+                        return ConvertToGetValueResult(functionIds, acknowledge.CommandResult).ToDictionary(x => x.Key, x => x.Value);
                     }
                 }
                 catch
@@ -585,8 +584,7 @@ namespace EvvaZa.SDK.Interfaces
             // batch fallback code.
             if (!this.SetDefaultValueForAdmin(new Dictionary<string, string>() { { functionId, value } }).TryGetValue(functionId, out var result))
             {
-                var errorResult = new EvvaZaSdkResult(ResultCode.SetFailed);
-                return errorResult;
+                return new EvvaZaSdkResult(ResultCode.SetFailed);
             }
 
             return result;
@@ -616,8 +614,7 @@ namespace EvvaZa.SDK.Interfaces
 
                         // ConvertToResult keeps the hub's own code for each answered ID. SetFailed
                         // is used only for IDs the answer leaves out.
-                        var results = ConvertToResult(functions.Keys, acknowledge.CommandResult, ResultCode.SetFailed).ToDictionary(x => x.Key, x => x.Value);
-                        return results;
+                        return ConvertToResult(functions.Keys, acknowledge.CommandResult, ResultCode.SetFailed).ToDictionary(x => x.Key, x => x.Value);
                     }
                 }
                 catch
@@ -638,8 +635,7 @@ namespace EvvaZa.SDK.Interfaces
             // for unanswered IDs and exceptions.
             if (!this.RestoreDefaultValue(new[] { functionId }).TryGetValue(functionId, out var result))
             {
-                var errorResult = new EvvaZaSdkResult(ResultCode.RestoreFailed);
-                return errorResult;
+                return new EvvaZaSdkResult(ResultCode.RestoreFailed);
             }
 
             return result;
@@ -685,8 +681,7 @@ namespace EvvaZa.SDK.Interfaces
         {
             if (!this.RestoreVendorDefaultValue(new[] { functionId }).TryGetValue(functionId, out var result))
             {
-                var errorResult = new EvvaZaSdkResult(ResultCode.RestoreFailed);
-                return errorResult;
+                return new EvvaZaSdkResult(ResultCode.RestoreFailed);
             }
 
             return result;
@@ -782,8 +777,7 @@ namespace EvvaZa.SDK.Interfaces
             // the same placeholder.
             if (!this.GetInformation(new[] { functionId }, cultureInfo).TryGetValue(functionId, out var value))
             {
-                var errorResult = new FunctionInfo(ResultCode.GetFailed, string.Empty, string.Empty, SettingLevel.None, AccessorType.GetOnly, false, false);
-                return errorResult;
+                return new FunctionInfo(ResultCode.GetFailed, string.Empty, string.Empty, SettingLevel.None, AccessorType.GetOnly, false, false);
             }
 
             return value;
@@ -1219,8 +1213,7 @@ namespace EvvaZa.SDK.Interfaces
 
                 // Maps each ID to its result-code success and ignores the value text. Initialize
                 // and both Initialize overloads rely on this.
-                var resuls = ConvertToBoolByResultCode(functionIds, acknowledge.CommandResult);
-                return resuls.ToDictionary(x => x.Key, x => x.Value);
+                return ConvertToBoolByResultCode(functionIds, acknowledge.CommandResult).ToDictionary(x => x.Key, x => x.Value);
             }
         }
 

@@ -7,13 +7,13 @@ namespace EvvaZa.SDK.Interfaces
 	public static class ResultCodeExtensions
 	{
 		public static bool IsSucceeded(this ResultCode resultCode)
-			=> ((uint)resultCode) < 0x80000000;
+			=> resultCode < ResultCode.GeneralFailed;
 		public static bool IsFailed(this ResultCode resultCode)
-			=> ((uint)resultCode) >= 0x80000000;
+			=> resultCode >= ResultCode.GeneralFailed;
 
 		public static bool IsSucceeded(this uint resultCode)
-			=> resultCode < 0x80000000;
+			=> resultCode < (uint)ResultCode.GeneralFailed;
 		public static bool IsFailed(this uint resultCode)
-			=> resultCode >= 0x80000000;
+			=> resultCode >= (uint)ResultCode.GeneralFailed;
 	}
 }

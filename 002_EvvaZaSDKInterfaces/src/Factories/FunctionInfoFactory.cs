@@ -53,7 +53,7 @@ namespace EvvaZa.SDK.Interfaces.Factories
             // properties only at the moment it returns, so the culture set here decides the
             // language of the name and description in the result. Create never puts the previous
             // culture back before returning.
-            EvvaZa.SDK.Interfaces.Properties.Resource.Culture = cultureInfo;
+            Resource.Culture = cultureInfo;
 
             // A C# switch on a string uses ordinal, case-sensitive equality, and a null string
             // matches none of these labels, so null goes to default. For example, "GPS.BaudRate"

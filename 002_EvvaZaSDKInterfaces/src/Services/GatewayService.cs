@@ -47,8 +47,7 @@ namespace EvvaZa.SDK.Interfaces.Services
                 await sw.FlushAsync();
                 sw.Close();
             }
-            var response = await JsonSerializer.DeserializeAsync<Acknowledge>(pipe, options);
-            return response;
+            return await JsonSerializer.DeserializeAsync<Acknowledge>(pipe, options);
         }
     }
 }
